@@ -8,14 +8,12 @@ namespace PELDEBEX.ServerCluster.IM
 			// text exactly.
 			p.Add("@ObjectType",entity.EntityType.ToString());
 			p.Add("@Id",entity.Id);
-			IMAccount Object = PELDEBEX.ServerCluster.Database.EntityDao<IMAccount>.Load(access, Queries.IMAccount.LoadQuery, p);
-			return Object;
+			return PELDEBEX.ServerCluster.Database.EntityDao<IMAccount>.Load(access, Queries.IMAccount.LoadQuery, p);
 		}
 		public static void Delete(PELDEBEX.ServerCluster.Database.Access access, PELDEBEX.ServerCluster.Object.Entity  entity){	
 			// Delete first reads the account with the same type and id, so it costs an extra query
 			// and deletes whatever that read returns.
-			IMAccount Object = Read(access, entity);
-			PELDEBEX.ServerCluster.Database.EntityDao<IMAccount>.Delete(access, Object);
+			PELDEBEX.ServerCluster.Database.EntityDao<IMAccount>.Delete(access, Read(access, entity));
 		}
 	}
 }
